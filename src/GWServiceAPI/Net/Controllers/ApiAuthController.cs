@@ -1,0 +1,7 @@
+using System.Web.Http;
+namespace GWServiceAPI.Net.Controllers
+{
+    public class ApiAuthController : ApiController
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace GWServiceAPI.Net.Models
+{
+    public class ResultModel
+    {
+        public object data;
+    }
+}
